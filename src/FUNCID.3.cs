@@ -4,7 +4,7 @@ namespace IBM.WMQ
     /// Holds no instance state. Its only member is a static name table, so every FUNCID value,
     /// including the default one, shares the same table.
     /// </summary>
-    public struct FUNCID
+    public partial struct FUNCID
     {
         /// <summary>
         /// The function identifier is the entry's position in this array, counted from zero, so id
