@@ -15,7 +15,7 @@ namespace IBM.WMQ
 
       switch(component)
       {
-        case MQCLIENTCONNECTOR_MQGET:
+        case CSC.xcsCOMP_DNET:
           names = dotnetFuncs;
           break;
       }// end switch
@@ -36,7 +36,7 @@ namespace IBM.WMQ
 
       switch(component)
       {
-        case MQCLIENTCONNECTOR_MQGET:           result = "DN"; break;
+        case CSC.xcsCOMP_DNET:                  result = "DN"; break;
         // Every unmatched component gets "UN", so the result is never null.
         default:                                result = "UN"; break;
       }// end switch
