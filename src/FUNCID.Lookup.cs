@@ -27,7 +27,7 @@ namespace IBM.WMQ
           result = names[method];
       }// end if
 
-      return result = result == null ? "Unknown (" + component + "," + method + ")" : result;
+      return result == null ? "Unknown (" + component + "," + method + ")" : result;
     }// end GetFunctionName()
 
     public static string GetComponentId(UInt32 component)
